@@ -1,0 +1,14 @@
+using System;
+using com.teldatia.game.protobuf;
+using ProtoBuf;
+
+namespace com.teldatia.game.protobuf
+{
+[Serializable, ProtoContract(Name=@"AllianceHomePacket")]
+public class AllianceHomePacket : IExtensible
+{
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

@@ -1,0 +1,45 @@
+namespace com.teldatia.game.protobuf {
+    using System;
+    using System.Collections.Generic;
+    using ProtoBuf;
+    
+    
+    [ProtoContract(Name="BattleAchiInterupClass")]
+    [Serializable()]
+    public class BattleAchiInterupClass : IExtensible {
+        
+        private int _totalInterupCount;
+        
+        private readonly System.Collections.Generic.List<BattleAchiActorCountClass> _skillCount = new System.Collections.Generic.List<BattleAchiActorCountClass>();
+        
+        private readonly System.Collections.Generic.List<BattleAchiActorCountClass> _actorCount = new System.Collections.Generic.List<BattleAchiActorCountClass>();
+
+        [ProtoMember(1, IsRequired = true, Name = @"totalInterupCount", DataFormat = DataFormat.TwosComplement)]
+        public int totalInterupCount {
+            get {
+                return this._totalInterupCount;
+            }
+            set {
+                this._totalInterupCount = value;
+            }
+        }
+
+        [ProtoMember(2, Name = @"skillCount", DataFormat = DataFormat.Default)]
+        public System.Collections.Generic.List<BattleAchiActorCountClass> skillCount {
+            get {
+                return this._skillCount;
+            }
+        }
+
+        [ProtoMember(3, Name = @"actorCount", DataFormat = DataFormat.Default)]
+        public System.Collections.Generic.List<BattleAchiActorCountClass> actorCount {
+            get {
+                return this._actorCount;
+            }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+
+namespace com.teldatia.game.protobuf {
+  [Serializable, global::ProtoBuf.ProtoContract(Name=@"PointGoldRes")]
+  public class PointGoldRes : global::ProtoBuf.IExtensible {
+    private int _errorCode;
+    
+    private readonly global::System.Collections.Generic.List<com.teldatia.game.protobuf.GetObjClass> _addList = new global::System.Collections.Generic.List<com.teldatia.game.protobuf.GetObjClass>();
+    
+    private readonly global::System.Collections.Generic.List<com.teldatia.game.protobuf.GetObjClass> _costList = new global::System.Collections.Generic.List<com.teldatia.game.protobuf.GetObjClass>();
+    
+    private readonly global::System.Collections.Generic.List<int> _amount = new global::System.Collections.Generic.List<int>();
+    private global::ProtoBuf.IExtension extensionObject;
+
+    public PointGoldRes() {}
+    
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int errorCode {
+      get { return _errorCode; }
+      set { _errorCode = value; }
+    }
+    [global::ProtoBuf.ProtoMember(2, Name=@"addList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.teldatia.game.protobuf.GetObjClass> addList {
+      get { return _addList; }
+    }
+    [global::ProtoBuf.ProtoMember(3, Name=@"costList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.teldatia.game.protobuf.GetObjClass> costList {
+      get { return _costList; }
+    }
+    [global::ProtoBuf.ProtoMember(4, Name=@"amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> amount {
+      get { return _amount; }
+    }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

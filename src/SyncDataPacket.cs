@@ -1,0 +1,17 @@
+using System;
+using global::System.Xml.Serialization;
+using global::ProtoBuf;
+using global::System.ComponentModel;
+namespace com.teldatia.game.protobuf
+{
+	[Serializable, global::ProtoBuf.ProtoContract(Name="SyncDataPacket")]
+	public class SyncDataPacket : global::ProtoBuf.IExtensible
+	{
+		
+		
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing); }
+	}
+	
+}
