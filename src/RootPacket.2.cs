@@ -1,9 +1,7 @@
 namespace com.teldatia.game.protobuf {
-  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RootPacket")]
   public partial class RootPacket : global::ProtoBuf.IExtensible {
     public RootPacket() {}
     
-    private int _packetID;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"packetID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int packetID {
       get { return _packetID; }
@@ -18,7 +16,6 @@ namespace com.teldatia.game.protobuf {
       set { _token = value; }
     }
 
-    private int _clientStamp = default(int);
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"clientStamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int clientStamp {
@@ -26,7 +23,6 @@ namespace com.teldatia.game.protobuf {
       set { _clientStamp = value; }
     }
 
-    private int _teachingCheckID = default(int);
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"teachingCheckID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int teachingCheckID {
@@ -34,7 +30,6 @@ namespace com.teldatia.game.protobuf {
       set { _teachingCheckID = value; }
     }
 
-    private int _teachingActionID = default(int);
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"teachingActionID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int teachingActionID {
@@ -42,7 +37,6 @@ namespace com.teldatia.game.protobuf {
       set { _teachingActionID = value; }
     }
 
-    private int _isStreeTest = default(int);
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"isStreeTest", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int isStreeTest {
@@ -50,7 +44,6 @@ namespace com.teldatia.game.protobuf {
       set { _isStreeTest = value; }
     }
 
-    private int _tmpPlayerId = default(int);
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"tmpPlayerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int tmpPlayerId {
@@ -58,7 +51,6 @@ namespace com.teldatia.game.protobuf {
       set { _tmpPlayerId = value; }
     }
 
-    private com.teldatia.game.protobuf.AccountClientInfoLoginPacket _AccountClientInfoLoginPacket = null;
     [global::ProtoBuf.ProtoMember(1001, IsRequired = false, Name=@"AccountClientInfoLoginPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.AccountClientInfoLoginPacket AccountClientInfoLoginPacket
@@ -67,7 +59,6 @@ namespace com.teldatia.game.protobuf {
       set { _AccountClientInfoLoginPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.AccountClientInfoLoginRes _AccountClientInfoLoginRes = null;
     [global::ProtoBuf.ProtoMember(1002, IsRequired = false, Name=@"AccountClientInfoLoginRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.AccountClientInfoLoginRes AccountClientInfoLoginRes
@@ -76,7 +67,6 @@ namespace com.teldatia.game.protobuf {
       set { _AccountClientInfoLoginRes = value; }
     }
 
-    private com.teldatia.game.protobuf.LoginPacket _LoginPacket = null;
     [global::ProtoBuf.ProtoMember(1003, IsRequired = false, Name=@"LoginPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.LoginPacket LoginPacket
@@ -85,7 +75,6 @@ namespace com.teldatia.game.protobuf {
       set { _LoginPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.LoginRes _LoginRes = null;
     [global::ProtoBuf.ProtoMember(1004, IsRequired = false, Name=@"LoginRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.LoginRes LoginRes
@@ -94,7 +83,6 @@ namespace com.teldatia.game.protobuf {
       set { _LoginRes = value; }
     }
 
-    private com.teldatia.game.protobuf.BindingAccountPacket _BindingAccountPacket = null;
     [global::ProtoBuf.ProtoMember(1005, IsRequired = false, Name=@"BindingAccountPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.BindingAccountPacket BindingAccountPacket
@@ -103,7 +91,6 @@ namespace com.teldatia.game.protobuf {
       set { _BindingAccountPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.BindingAccountRes _BindingAccountRes = null;
     [global::ProtoBuf.ProtoMember(1006, IsRequired = false, Name=@"BindingAccountRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.BindingAccountRes BindingAccountRes
@@ -112,7 +99,6 @@ namespace com.teldatia.game.protobuf {
       set { _BindingAccountRes = value; }
     }
 
-    private com.teldatia.game.protobuf.QueryAccountExistPacket _QueryAccountExistPacket = null;
     [global::ProtoBuf.ProtoMember(1007, IsRequired = false, Name=@"QueryAccountExistPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.QueryAccountExistPacket QueryAccountExistPacket
@@ -121,7 +107,6 @@ namespace com.teldatia.game.protobuf {
       set { _QueryAccountExistPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.QueryAccountExistPacketRes _QueryAccountExistPacketRes = null;
     [global::ProtoBuf.ProtoMember(1008, IsRequired = false, Name=@"QueryAccountExistPacketRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.QueryAccountExistPacketRes QueryAccountExistPacketRes
@@ -130,7 +115,6 @@ namespace com.teldatia.game.protobuf {
       set { _QueryAccountExistPacketRes = value; }
     }
 
-    private com.teldatia.game.protobuf.UseItemPacket _UseItemPacket = null;
     [global::ProtoBuf.ProtoMember(2001, IsRequired = false, Name=@"UseItemPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.UseItemPacket UseItemPacket
@@ -139,7 +123,6 @@ namespace com.teldatia.game.protobuf {
       set { _UseItemPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.UseItemRes _UseItemRes = null;
     [global::ProtoBuf.ProtoMember(2002, IsRequired = false, Name=@"UseItemRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.UseItemRes UseItemRes
@@ -148,7 +131,6 @@ namespace com.teldatia.game.protobuf {
       set { _UseItemRes = value; }
     }
 
-    private com.teldatia.game.protobuf.SellPacket _SellPacket = null;
     [global::ProtoBuf.ProtoMember(2003, IsRequired = false, Name=@"SellPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.SellPacket SellPacket
@@ -157,7 +139,6 @@ namespace com.teldatia.game.protobuf {
       set { _SellPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.SellRes _SellRes = null;
     [global::ProtoBuf.ProtoMember(2004, IsRequired = false, Name=@"SellRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.SellRes SellRes
@@ -166,7 +147,6 @@ namespace com.teldatia.game.protobuf {
       set { _SellRes = value; }
     }
 
-    private com.teldatia.game.protobuf.MixItemsPacket _MixItemsPacket = null;
     [global::ProtoBuf.ProtoMember(2005, IsRequired = false, Name=@"MixItemsPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.MixItemsPacket MixItemsPacket
@@ -175,7 +155,6 @@ namespace com.teldatia.game.protobuf {
       set { _MixItemsPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.MixItemsRes _MixItemsRes = null;
     [global::ProtoBuf.ProtoMember(2006, IsRequired = false, Name=@"MixItemsRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.MixItemsRes MixItemsRes
@@ -184,7 +163,6 @@ namespace com.teldatia.game.protobuf {
       set { _MixItemsRes = value; }
     }
 
-    private com.teldatia.game.protobuf.GetAllItemPacket _GetAllItemPacket = null;
     [global::ProtoBuf.ProtoMember(2007, IsRequired = false, Name=@"GetAllItemPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GetAllItemPacket GetAllItemPacket
@@ -193,7 +171,6 @@ namespace com.teldatia.game.protobuf {
       set { _GetAllItemPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.GetAllItemRes _GetAllItemRes = null;
     [global::ProtoBuf.ProtoMember(2008, IsRequired = false, Name=@"GetAllItemRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GetAllItemRes GetAllItemRes
@@ -202,7 +179,6 @@ namespace com.teldatia.game.protobuf {
       set { _GetAllItemRes = value; }
     }
 
-    private com.teldatia.game.protobuf.SelectBoxPacket _SelectBoxPacket = null;
     [global::ProtoBuf.ProtoMember(2009, IsRequired = false, Name=@"SelectBoxPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.SelectBoxPacket SelectBoxPacket
@@ -211,7 +187,6 @@ namespace com.teldatia.game.protobuf {
       set { _SelectBoxPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.SelectBoxRes _SelectBoxRes = null;
     [global::ProtoBuf.ProtoMember(2010, IsRequired = false, Name=@"SelectBoxRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.SelectBoxRes SelectBoxRes
@@ -220,7 +195,6 @@ namespace com.teldatia.game.protobuf {
       set { _SelectBoxRes = value; }
     }
 
-    private com.teldatia.game.protobuf.ChangeEquipPacket _ChangeEquipPacket = null;
     [global::ProtoBuf.ProtoMember(3001, IsRequired = false, Name=@"ChangeEquipPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.ChangeEquipPacket ChangeEquipPacket
@@ -229,7 +203,6 @@ namespace com.teldatia.game.protobuf {
       set { _ChangeEquipPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.ChangeEquipRes _ChangeEquipRes = null;
     [global::ProtoBuf.ProtoMember(3002, IsRequired = false, Name=@"ChangeEquipRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.ChangeEquipRes ChangeEquipRes
@@ -238,7 +211,6 @@ namespace com.teldatia.game.protobuf {
       set { _ChangeEquipRes = value; }
     }
 
-    private com.teldatia.game.protobuf.StrengthenEquipPacket _StrengthenEquipPacket = null;
     [global::ProtoBuf.ProtoMember(3003, IsRequired = false, Name=@"StrengthenEquipPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.StrengthenEquipPacket StrengthenEquipPacket
@@ -247,7 +219,6 @@ namespace com.teldatia.game.protobuf {
       set { _StrengthenEquipPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.StrengthenEquipRes _StrengthenEquipRes = null;
     [global::ProtoBuf.ProtoMember(3004, IsRequired = false, Name=@"StrengthenEquipRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.StrengthenEquipRes StrengthenEquipRes
@@ -256,7 +227,6 @@ namespace com.teldatia.game.protobuf {
       set { _StrengthenEquipRes = value; }
     }
 
-    private com.teldatia.game.protobuf.GetAllEquipPacket _GetAllEquipPacket = null;
     [global::ProtoBuf.ProtoMember(3005, IsRequired = false, Name=@"GetAllEquipPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GetAllEquipPacket GetAllEquipPacket
@@ -265,7 +235,6 @@ namespace com.teldatia.game.protobuf {
       set { _GetAllEquipPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.GetAllEquipRes _GetAllEquipRes = null;
     [global::ProtoBuf.ProtoMember(3006, IsRequired = false, Name=@"GetAllEquipRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GetAllEquipRes GetAllEquipRes
@@ -274,7 +243,6 @@ namespace com.teldatia.game.protobuf {
       set { _GetAllEquipRes = value; }
     }
 
-    private com.teldatia.game.protobuf.RankUpEquipPacket _RankUpEquipPacket = null;
     [global::ProtoBuf.ProtoMember(3007, IsRequired = false, Name=@"RankUpEquipPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.RankUpEquipPacket RankUpEquipPacket
@@ -283,7 +251,6 @@ namespace com.teldatia.game.protobuf {
       set { _RankUpEquipPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.RankUpEquipRes _RankUpEquipRes = null;
     [global::ProtoBuf.ProtoMember(3008, IsRequired = false, Name=@"RankUpEquipRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.RankUpEquipRes RankUpEquipRes
@@ -292,7 +259,6 @@ namespace com.teldatia.game.protobuf {
       set { _RankUpEquipRes = value; }
     }
 
-    private com.teldatia.game.protobuf.InheritEquipPacket _InheritEquipPacket = null;
     [global::ProtoBuf.ProtoMember(3009, IsRequired = false, Name=@"InheritEquipPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.InheritEquipPacket InheritEquipPacket
@@ -301,7 +267,6 @@ namespace com.teldatia.game.protobuf {
       set { _InheritEquipPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.InheritEquipRes _InheritEquipRes = null;
     [global::ProtoBuf.ProtoMember(3010, IsRequired = false, Name=@"InheritEquipRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.InheritEquipRes InheritEquipRes
@@ -310,7 +275,6 @@ namespace com.teldatia.game.protobuf {
       set { _InheritEquipRes = value; }
     }
 
-    private com.teldatia.game.protobuf.WearAllEquipPacket _WearAllEquipPacket = null;
     [global::ProtoBuf.ProtoMember(3011, IsRequired = false, Name=@"WearAllEquipPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.WearAllEquipPacket WearAllEquipPacket
@@ -319,7 +283,6 @@ namespace com.teldatia.game.protobuf {
       set { _WearAllEquipPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.WearAllEquipRes _WearAllEquipRes = null;
     [global::ProtoBuf.ProtoMember(3012, IsRequired = false, Name=@"WearAllEquipRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.WearAllEquipRes WearAllEquipRes
@@ -328,7 +291,6 @@ namespace com.teldatia.game.protobuf {
       set { _WearAllEquipRes = value; }
     }
 
-    private com.teldatia.game.protobuf.UpgradeSkillPacket _UpgradeSkillPacket = null;
     [global::ProtoBuf.ProtoMember(4001, IsRequired = false, Name=@"UpgradeSkillPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.UpgradeSkillPacket UpgradeSkillPacket
@@ -337,7 +299,6 @@ namespace com.teldatia.game.protobuf {
       set { _UpgradeSkillPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.UpgradeSkillRes _UpgradeSkillRes = null;
     [global::ProtoBuf.ProtoMember(4002, IsRequired = false, Name=@"UpgradeSkillRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.UpgradeSkillRes UpgradeSkillRes
@@ -346,7 +307,6 @@ namespace com.teldatia.game.protobuf {
       set { _UpgradeSkillRes = value; }
     }
 
-    private com.teldatia.game.protobuf.SetTeamPacket _SetTeamPacket = null;
     [global::ProtoBuf.ProtoMember(5001, IsRequired = false, Name=@"SetTeamPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.SetTeamPacket SetTeamPacket
@@ -355,7 +315,6 @@ namespace com.teldatia.game.protobuf {
       set { _SetTeamPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.SetTeamRes _SetTeamRes = null;
     [global::ProtoBuf.ProtoMember(5002, IsRequired = false, Name=@"SetTeamRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.SetTeamRes SetTeamRes
@@ -364,7 +323,6 @@ namespace com.teldatia.game.protobuf {
       set { _SetTeamRes = value; }
     }
 
-    private com.teldatia.game.protobuf.UpRoleExpPacket _UpRoleExpPacket = null;
     [global::ProtoBuf.ProtoMember(5003, IsRequired = false, Name=@"UpRoleExpPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.UpRoleExpPacket UpRoleExpPacket
@@ -373,7 +331,6 @@ namespace com.teldatia.game.protobuf {
       set { _UpRoleExpPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.UpRoleExpRes _UpRoleExpRes = null;
     [global::ProtoBuf.ProtoMember(5004, IsRequired = false, Name=@"UpRoleExpRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.UpRoleExpRes UpRoleExpRes
@@ -382,7 +339,6 @@ namespace com.teldatia.game.protobuf {
       set { _UpRoleExpRes = value; }
     }
 
-    private com.teldatia.game.protobuf.OverfulfilRolePacket _OverfulfilRolePacket = null;
     [global::ProtoBuf.ProtoMember(5005, IsRequired = false, Name=@"OverfulfilRolePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.OverfulfilRolePacket OverfulfilRolePacket
@@ -391,7 +347,6 @@ namespace com.teldatia.game.protobuf {
       set { _OverfulfilRolePacket = value; }
     }
 
-    private com.teldatia.game.protobuf.OverfulfilRoleRes _OverfulfilRoleRes = null;
     [global::ProtoBuf.ProtoMember(5006, IsRequired = false, Name=@"OverfulfilRoleRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.OverfulfilRoleRes OverfulfilRoleRes
@@ -400,7 +355,6 @@ namespace com.teldatia.game.protobuf {
       set { _OverfulfilRoleRes = value; }
     }
 
-    private com.teldatia.game.protobuf.TransferRolePacket _TransferRolePacket = null;
     [global::ProtoBuf.ProtoMember(5009, IsRequired = false, Name=@"TransferRolePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.TransferRolePacket TransferRolePacket
@@ -409,7 +363,6 @@ namespace com.teldatia.game.protobuf {
       set { _TransferRolePacket = value; }
     }
 
-    private com.teldatia.game.protobuf.TransferRoleRes _TransferRoleRes = null;
     [global::ProtoBuf.ProtoMember(5010, IsRequired = false, Name=@"TransferRoleRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.TransferRoleRes TransferRoleRes
@@ -418,7 +371,6 @@ namespace com.teldatia.game.protobuf {
       set { _TransferRoleRes = value; }
     }
 
-    private com.teldatia.game.protobuf.GetAllRolePacket _GetAllRolePacket = null;
     [global::ProtoBuf.ProtoMember(5011, IsRequired = false, Name=@"GetAllRolePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GetAllRolePacket GetAllRolePacket
@@ -427,7 +379,6 @@ namespace com.teldatia.game.protobuf {
       set { _GetAllRolePacket = value; }
     }
 
-    private com.teldatia.game.protobuf.GetAllRoleRes _GetAllRoleRes = null;
     [global::ProtoBuf.ProtoMember(5012, IsRequired = false, Name=@"GetAllRoleRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GetAllRoleRes GetAllRoleRes
@@ -436,7 +387,6 @@ namespace com.teldatia.game.protobuf {
       set { _GetAllRoleRes = value; }
     }
 
-    private com.teldatia.game.protobuf.SetUseTeamIDPacket _SetUseTeamIDPacket = null;
     [global::ProtoBuf.ProtoMember(5013, IsRequired = false, Name=@"SetUseTeamIDPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.SetUseTeamIDPacket SetUseTeamIDPacket
@@ -445,7 +395,6 @@ namespace com.teldatia.game.protobuf {
       set { _SetUseTeamIDPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.SetUseTeamIDRes _SetUseTeamIDRes = null;
     [global::ProtoBuf.ProtoMember(5014, IsRequired = false, Name=@"SetUseTeamIDRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.SetUseTeamIDRes SetUseTeamIDRes
@@ -454,7 +403,6 @@ namespace com.teldatia.game.protobuf {
       set { _SetUseTeamIDRes = value; }
     }
 
-    private com.teldatia.game.protobuf.DailyMission _DailyMission = null;
     [global::ProtoBuf.ProtoMember(6001, IsRequired = false, Name=@"DailyMission", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.DailyMission DailyMission
@@ -463,7 +411,6 @@ namespace com.teldatia.game.protobuf {
       set { _DailyMission = value; }
     }
 
-    private com.teldatia.game.protobuf.DailyMissionRes _DailyMissionRes = null;
     [global::ProtoBuf.ProtoMember(6002, IsRequired = false, Name=@"DailyMissionRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.DailyMissionRes DailyMissionRes
@@ -472,7 +419,6 @@ namespace com.teldatia.game.protobuf {
       set { _DailyMissionRes = value; }
     }
 
-    private com.teldatia.game.protobuf.DMActReward _DMActReward = null;
     [global::ProtoBuf.ProtoMember(6003, IsRequired = false, Name=@"DMActReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.DMActReward DMActReward
@@ -481,7 +427,6 @@ namespace com.teldatia.game.protobuf {
       set { _DMActReward = value; }
     }
 
-    private com.teldatia.game.protobuf.DMActRewardRes _DMActRewardRes = null;
     [global::ProtoBuf.ProtoMember(6004, IsRequired = false, Name=@"DMActRewardRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.DMActRewardRes DMActRewardRes
@@ -490,7 +435,6 @@ namespace com.teldatia.game.protobuf {
       set { _DMActRewardRes = value; }
     }
 
-    private com.teldatia.game.protobuf.DMReward _DMReward = null;
     [global::ProtoBuf.ProtoMember(6005, IsRequired = false, Name=@"DMReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.DMReward DMReward
@@ -499,7 +443,6 @@ namespace com.teldatia.game.protobuf {
       set { _DMReward = value; }
     }
 
-    private com.teldatia.game.protobuf.DMRewardRes _DMRewardRes = null;
     [global::ProtoBuf.ProtoMember(6006, IsRequired = false, Name=@"DMRewardRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.DMRewardRes DMRewardRes
@@ -508,7 +451,6 @@ namespace com.teldatia.game.protobuf {
       set { _DMRewardRes = value; }
     }
 
-    private com.teldatia.game.protobuf.DMActRewardRecord _DMActRewardRecord = null;
     [global::ProtoBuf.ProtoMember(6007, IsRequired = false, Name=@"DMActRewardRecord", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.DMActRewardRecord DMActRewardRecord
@@ -517,7 +459,6 @@ namespace com.teldatia.game.protobuf {
       set { _DMActRewardRecord = value; }
     }
 
-    private com.teldatia.game.protobuf.DMActRewardRecordRes _DMActRewardRecordRes = null;
     [global::ProtoBuf.ProtoMember(6008, IsRequired = false, Name=@"DMActRewardRecordRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.DMActRewardRecordRes DMActRewardRecordRes
@@ -526,7 +467,6 @@ namespace com.teldatia.game.protobuf {
       set { _DMActRewardRecordRes = value; }
     }
 
-    private com.teldatia.game.protobuf.Achievement _Achievement = null;
     [global::ProtoBuf.ProtoMember(7001, IsRequired = false, Name=@"Achievement", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.Achievement Achievement
@@ -535,7 +475,6 @@ namespace com.teldatia.game.protobuf {
       set { _Achievement = value; }
     }
 
-    private com.teldatia.game.protobuf.AchievementRes _AchievementRes = null;
     [global::ProtoBuf.ProtoMember(7002, IsRequired = false, Name=@"AchievementRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.AchievementRes AchievementRes
@@ -544,7 +483,6 @@ namespace com.teldatia.game.protobuf {
       set { _AchievementRes = value; }
     }
 
-    private com.teldatia.game.protobuf.UseDecoration _UseDecoration = null;
     [global::ProtoBuf.ProtoMember(7003, IsRequired = false, Name=@"UseDecoration", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.UseDecoration UseDecoration
@@ -553,7 +491,6 @@ namespace com.teldatia.game.protobuf {
       set { _UseDecoration = value; }
     }
 
-    private com.teldatia.game.protobuf.UseDecorationRes _UseDecorationRes = null;
     [global::ProtoBuf.ProtoMember(7004, IsRequired = false, Name=@"UseDecorationRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.UseDecorationRes UseDecorationRes
@@ -562,7 +499,6 @@ namespace com.teldatia.game.protobuf {
       set { _UseDecorationRes = value; }
     }
 
-    private com.teldatia.game.protobuf.OpenGemPlatePacket _OpenGemPlatePacket = null;
     [global::ProtoBuf.ProtoMember(8001, IsRequired = false, Name=@"OpenGemPlatePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.OpenGemPlatePacket OpenGemPlatePacket
@@ -571,7 +507,6 @@ namespace com.teldatia.game.protobuf {
       set { _OpenGemPlatePacket = value; }
     }
 
-    private com.teldatia.game.protobuf.OpenGemPlateRes _OpenGemPlateRes = null;
     [global::ProtoBuf.ProtoMember(8002, IsRequired = false, Name=@"OpenGemPlateRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.OpenGemPlateRes OpenGemPlateRes
@@ -580,7 +515,6 @@ namespace com.teldatia.game.protobuf {
       set { _OpenGemPlateRes = value; }
     }
 
-    private com.teldatia.game.protobuf.GemBagPacket _GemBagPacket = null;
     [global::ProtoBuf.ProtoMember(8003, IsRequired = false, Name=@"GemBagPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GemBagPacket GemBagPacket
@@ -589,7 +523,6 @@ namespace com.teldatia.game.protobuf {
       set { _GemBagPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.GemBagRes _GemBagRes = null;
     [global::ProtoBuf.ProtoMember(8004, IsRequired = false, Name=@"GemBagRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GemBagRes GemBagRes
@@ -598,7 +531,6 @@ namespace com.teldatia.game.protobuf {
       set { _GemBagRes = value; }
     }
 
-    private com.teldatia.game.protobuf.UseGemPacket _UseGemPacket = null;
     [global::ProtoBuf.ProtoMember(8005, IsRequired = false, Name=@"UseGemPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.UseGemPacket UseGemPacket
@@ -607,7 +539,6 @@ namespace com.teldatia.game.protobuf {
       set { _UseGemPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.UseGemRes _UseGemRes = null;
     [global::ProtoBuf.ProtoMember(8006, IsRequired = false, Name=@"UseGemRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.UseGemRes UseGemRes
@@ -616,7 +547,6 @@ namespace com.teldatia.game.protobuf {
       set { _UseGemRes = value; }
     }
 
-    private com.teldatia.game.protobuf.GemEvolutionPacket _GemEvolutionPacket = null;
     [global::ProtoBuf.ProtoMember(8007, IsRequired = false, Name=@"GemEvolutionPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GemEvolutionPacket GemEvolutionPacket
@@ -625,7 +555,6 @@ namespace com.teldatia.game.protobuf {
       set { _GemEvolutionPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.GemEvolutionRes _GemEvolutionRes = null;
     [global::ProtoBuf.ProtoMember(8008, IsRequired = false, Name=@"GemEvolutionRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GemEvolutionRes GemEvolutionRes
@@ -634,7 +563,6 @@ namespace com.teldatia.game.protobuf {
       set { _GemEvolutionRes = value; }
     }
 
-    private com.teldatia.game.protobuf.SellGemPacket _SellGemPacket = null;
     [global::ProtoBuf.ProtoMember(8009, IsRequired = false, Name=@"SellGemPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.SellGemPacket SellGemPacket
@@ -643,7 +571,6 @@ namespace com.teldatia.game.protobuf {
       set { _SellGemPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.SellGemRes _SellGemRes = null;
     [global::ProtoBuf.ProtoMember(8010, IsRequired = false, Name=@"SellGemRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.SellGemRes SellGemRes
@@ -652,7 +579,6 @@ namespace com.teldatia.game.protobuf {
       set { _SellGemRes = value; }
     }
 
-    private com.teldatia.game.protobuf.GemLevelUpPacket _GemLevelUpPacket = null;
     [global::ProtoBuf.ProtoMember(8011, IsRequired = false, Name=@"GemLevelUpPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GemLevelUpPacket GemLevelUpPacket
@@ -661,7 +587,6 @@ namespace com.teldatia.game.protobuf {
       set { _GemLevelUpPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.GemLevelUpRes _GemLevelUpRes = null;
     [global::ProtoBuf.ProtoMember(8012, IsRequired = false, Name=@"GemLevelUpRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GemLevelUpRes GemLevelUpRes
@@ -670,7 +595,6 @@ namespace com.teldatia.game.protobuf {
       set { _GemLevelUpRes = value; }
     }
 
-    private com.teldatia.game.protobuf.GemPlateLevelUpPacket _GemPlateLevelUpPacket = null;
     [global::ProtoBuf.ProtoMember(8013, IsRequired = false, Name=@"GemPlateLevelUpPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GemPlateLevelUpPacket GemPlateLevelUpPacket
@@ -679,7 +603,6 @@ namespace com.teldatia.game.protobuf {
       set { _GemPlateLevelUpPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.GemPlateLevelUpRes _GemPlateLevelUpRes = null;
     [global::ProtoBuf.ProtoMember(8014, IsRequired = false, Name=@"GemPlateLevelUpRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.GemPlateLevelUpRes GemPlateLevelUpRes
@@ -688,7 +611,6 @@ namespace com.teldatia.game.protobuf {
       set { _GemPlateLevelUpRes = value; }
     }
 
-    private com.teldatia.game.protobuf.OpenTrainingPacket _OpenTrainingPacket = null;
     [global::ProtoBuf.ProtoMember(9001, IsRequired = false, Name=@"OpenTrainingPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.OpenTrainingPacket OpenTrainingPacket
@@ -697,7 +619,6 @@ namespace com.teldatia.game.protobuf {
       set { _OpenTrainingPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.OpenTrainingRes _OpenTrainingRes = null;
     [global::ProtoBuf.ProtoMember(9002, IsRequired = false, Name=@"OpenTrainingRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.OpenTrainingRes OpenTrainingRes
@@ -706,7 +627,6 @@ namespace com.teldatia.game.protobuf {
       set { _OpenTrainingRes = value; }
     }
 
-    private com.teldatia.game.protobuf.RoleTrainingPacket _RoleTrainingPacket = null;
     [global::ProtoBuf.ProtoMember(9003, IsRequired = false, Name=@"RoleTrainingPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.RoleTrainingPacket RoleTrainingPacket
@@ -715,7 +635,6 @@ namespace com.teldatia.game.protobuf {
       set { _RoleTrainingPacket = value; }
     }
 
-    private com.teldatia.game.protobuf.RoleTrainingRes _RoleTrainingRes = null;
     [global::ProtoBuf.ProtoMember(9004, IsRequired = false, Name=@"RoleTrainingRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.RoleTrainingRes RoleTrainingRes
@@ -724,7 +643,6 @@ namespace com.teldatia.game.protobuf {
       set { _RoleTrainingRes = value; }
     }
 
-    private com.teldatia.game.protobuf.UseStakePacket _UseStakePacket = null;
     [global::ProtoBuf.ProtoMember(9005, IsRequired = false, Name=@"UseStakePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.teldatia.game.protobuf.UseStakePacket UseStakePacket

@@ -3,7 +3,6 @@ namespace com.teldatia.game.protobuf
   public partial class RootPacket : global::ProtoBuf.IExtensible
   {
     
-    private global::com.teldatia.game.protobuf.RankingListRes _RankingListRes = null;
     [global::ProtoBuf.ProtoMember(26006, IsRequired = false, Name=@"RankingListRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.RankingListRes RankingListRes
@@ -12,7 +11,6 @@ namespace com.teldatia.game.protobuf
       set { _RankingListRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.PVPDetalPacket _PVPDetalPacket = null;
     [global::ProtoBuf.ProtoMember(26007, IsRequired = false, Name=@"PVPDetalPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.PVPDetalPacket PVPDetalPacket
@@ -21,7 +19,6 @@ namespace com.teldatia.game.protobuf
       set { _PVPDetalPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.PVPDetalRes _PVPDetalRes = null;
     [global::ProtoBuf.ProtoMember(26008, IsRequired = false, Name=@"PVPDetalRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.PVPDetalRes PVPDetalRes
@@ -30,7 +27,6 @@ namespace com.teldatia.game.protobuf
       set { _PVPDetalRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.PVPReportPacket _PVPReportPacket = null;
     [global::ProtoBuf.ProtoMember(26009, IsRequired = false, Name=@"PVPReportPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.PVPReportPacket PVPReportPacket
@@ -39,7 +35,6 @@ namespace com.teldatia.game.protobuf
       set { _PVPReportPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.PVPReportRes _PVPReportRes = null;
     [global::ProtoBuf.ProtoMember(26010, IsRequired = false, Name=@"PVPReportRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.PVPReportRes PVPReportRes
@@ -48,7 +43,6 @@ namespace com.teldatia.game.protobuf
       set { _PVPReportRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.ReflashPacket _ReflashPacket = null;
     [global::ProtoBuf.ProtoMember(26011, IsRequired = false, Name=@"ReflashPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.ReflashPacket ReflashPacket
@@ -57,7 +51,6 @@ namespace com.teldatia.game.protobuf
       set { _ReflashPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.ReflashRes _ReflashRes = null;
     [global::ProtoBuf.ProtoMember(26012, IsRequired = false, Name=@"ReflashRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.ReflashRes ReflashRes
@@ -66,7 +59,6 @@ namespace com.teldatia.game.protobuf
       set { _ReflashRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.DailyRewardPacket _DailyRewardPacket = null;
     [global::ProtoBuf.ProtoMember(26013, IsRequired = false, Name=@"DailyRewardPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.DailyRewardPacket DailyRewardPacket
@@ -75,7 +67,6 @@ namespace com.teldatia.game.protobuf
       set { _DailyRewardPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.DailyRewardRes _DailyRewardRes = null;
     [global::ProtoBuf.ProtoMember(26014, IsRequired = false, Name=@"DailyRewardRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.DailyRewardRes DailyRewardRes
@@ -84,7 +75,6 @@ namespace com.teldatia.game.protobuf
       set { _DailyRewardRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.BuyChallengePacket _BuyChallengePacket = null;
     [global::ProtoBuf.ProtoMember(26015, IsRequired = false, Name=@"BuyChallengePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.BuyChallengePacket BuyChallengePacket
@@ -93,7 +83,6 @@ namespace com.teldatia.game.protobuf
       set { _BuyChallengePacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.BuyChallengeRes _BuyChallengeRes = null;
     [global::ProtoBuf.ProtoMember(26016, IsRequired = false, Name=@"BuyChallengeRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.BuyChallengeRes BuyChallengeRes
@@ -102,7 +91,6 @@ namespace com.teldatia.game.protobuf
       set { _BuyChallengeRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.ReceiveRewardPacket _ReceiveRewardPacket = null;
     [global::ProtoBuf.ProtoMember(26017, IsRequired = false, Name=@"ReceiveRewardPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.ReceiveRewardPacket ReceiveRewardPacket
@@ -111,7 +99,6 @@ namespace com.teldatia.game.protobuf
       set { _ReceiveRewardPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.ReceiveRewardRes _ReceiveRewardRes = null;
     [global::ProtoBuf.ProtoMember(26018, IsRequired = false, Name=@"ReceiveRewardRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.ReceiveRewardRes ReceiveRewardRes
@@ -120,7 +107,6 @@ namespace com.teldatia.game.protobuf
       set { _ReceiveRewardRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.ChallengeResultPacket _ChallengeResultPacket = null;
     [global::ProtoBuf.ProtoMember(26019, IsRequired = false, Name=@"ChallengeResultPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.ChallengeResultPacket ChallengeResultPacket
@@ -129,7 +115,6 @@ namespace com.teldatia.game.protobuf
       set { _ChallengeResultPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.ChallengeResultRes _ChallengeResultRes = null;
     [global::ProtoBuf.ProtoMember(26020, IsRequired = false, Name=@"ChallengeResultRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.ChallengeResultRes ChallengeResultRes
@@ -138,7 +123,6 @@ namespace com.teldatia.game.protobuf
       set { _ChallengeResultRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.BattleDataPacket _BattleDataPacket = null;
     [global::ProtoBuf.ProtoMember(26021, IsRequired = false, Name=@"BattleDataPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.BattleDataPacket BattleDataPacket
@@ -147,7 +131,6 @@ namespace com.teldatia.game.protobuf
       set { _BattleDataPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.BattleDataResultRes _BattleDataResultRes = null;
     [global::ProtoBuf.ProtoMember(26022, IsRequired = false, Name=@"BattleDataResultRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.BattleDataResultRes BattleDataResultRes
@@ -156,7 +139,6 @@ namespace com.teldatia.game.protobuf
       set { _BattleDataResultRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouHome _WuDouHome = null;
     [global::ProtoBuf.ProtoMember(26031, IsRequired = false, Name=@"WuDouHome", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouHome WuDouHome
@@ -165,7 +147,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouHome = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouHomeRes _WuDouHomeRes = null;
     [global::ProtoBuf.ProtoMember(26032, IsRequired = false, Name=@"WuDouHomeRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouHomeRes WuDouHomeRes
@@ -174,7 +155,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouHomeRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouChallengeHome _WuDouChallengeHome = null;
     [global::ProtoBuf.ProtoMember(26033, IsRequired = false, Name=@"WuDouChallengeHome", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouChallengeHome WuDouChallengeHome
@@ -183,7 +163,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouChallengeHome = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouChallengeHomeRes _WuDouChallengeHomeRes = null;
     [global::ProtoBuf.ProtoMember(26034, IsRequired = false, Name=@"WuDouChallengeHomeRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouChallengeHomeRes WuDouChallengeHomeRes
@@ -192,7 +171,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouChallengeHomeRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouReflash _WuDouReflash = null;
     [global::ProtoBuf.ProtoMember(26035, IsRequired = false, Name=@"WuDouReflash", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouReflash WuDouReflash
@@ -201,7 +179,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouReflash = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouReflashRes _WuDouReflashRes = null;
     [global::ProtoBuf.ProtoMember(26036, IsRequired = false, Name=@"WuDouReflashRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouReflashRes WuDouReflashRes
@@ -210,7 +187,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouReflashRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouChallengeReady _WuDouChallengeReady = null;
     [global::ProtoBuf.ProtoMember(26037, IsRequired = false, Name=@"WuDouChallengeReady", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouChallengeReady WuDouChallengeReady
@@ -219,7 +195,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouChallengeReady = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouChallengeReadyRes _WuDouChallengeReadyRes = null;
     [global::ProtoBuf.ProtoMember(26038, IsRequired = false, Name=@"WuDouChallengeReadyRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouChallengeReadyRes WuDouChallengeReadyRes
@@ -228,7 +203,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouChallengeReadyRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouChallenge _WuDouChallenge = null;
     [global::ProtoBuf.ProtoMember(26039, IsRequired = false, Name=@"WuDouChallenge", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouChallenge WuDouChallenge
@@ -237,7 +211,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouChallenge = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouChallengeRes _WuDouChallengeRes = null;
     [global::ProtoBuf.ProtoMember(26040, IsRequired = false, Name=@"WuDouChallengeRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouChallengeRes WuDouChallengeRes
@@ -246,7 +219,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouChallengeRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouDetail _WuDouDetail = null;
     [global::ProtoBuf.ProtoMember(26041, IsRequired = false, Name=@"WuDouDetail", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouDetail WuDouDetail
@@ -255,7 +227,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouDetail = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouDetailRes _WuDouDetailRes = null;
     [global::ProtoBuf.ProtoMember(26042, IsRequired = false, Name=@"WuDouDetailRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouDetailRes WuDouDetailRes
@@ -264,7 +235,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouDetailRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouReport _WuDouReport = null;
     [global::ProtoBuf.ProtoMember(26043, IsRequired = false, Name=@"WuDouReport", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouReport WuDouReport
@@ -273,7 +243,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouReport = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouReportRes _WuDouReportRes = null;
     [global::ProtoBuf.ProtoMember(26044, IsRequired = false, Name=@"WuDouReportRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouReportRes WuDouReportRes
@@ -282,7 +251,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouReportRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouReportDetail _WuDouReportDetail = null;
     [global::ProtoBuf.ProtoMember(26045, IsRequired = false, Name=@"WuDouReportDetail", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouReportDetail WuDouReportDetail
@@ -291,7 +259,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouReportDetail = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouReportDetailRes _WuDouReportDetailRes = null;
     [global::ProtoBuf.ProtoMember(26046, IsRequired = false, Name=@"WuDouReportDetailRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouReportDetailRes WuDouReportDetailRes
@@ -300,7 +267,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouReportDetailRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouBuyChallenge _WuDouBuyChallenge = null;
     [global::ProtoBuf.ProtoMember(26047, IsRequired = false, Name=@"WuDouBuyChallenge", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouBuyChallenge WuDouBuyChallenge
@@ -309,7 +275,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouBuyChallenge = value; }
     }
     
-    private global::com.teldatia.game.protobuf.WuDouBuyChallengeRes _WuDouBuyChallengeRes = null;
     [global::ProtoBuf.ProtoMember(26048, IsRequired = false, Name=@"WuDouBuyChallengeRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.WuDouBuyChallengeRes WuDouBuyChallengeRes
@@ -318,7 +283,6 @@ namespace com.teldatia.game.protobuf
       set { _WuDouBuyChallengeRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.CheckVersionPacket _CheckVersionPacket = null;
     [global::ProtoBuf.ProtoMember(27001, IsRequired = false, Name=@"CheckVersionPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.CheckVersionPacket CheckVersionPacket
@@ -327,7 +291,6 @@ namespace com.teldatia.game.protobuf
       set { _CheckVersionPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.CheckVersionRes _CheckVersionRes = null;
     [global::ProtoBuf.ProtoMember(27002, IsRequired = false, Name=@"CheckVersionRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.CheckVersionRes CheckVersionRes
@@ -336,7 +299,6 @@ namespace com.teldatia.game.protobuf
       set { _CheckVersionRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.CashItemListPacket _CashItemListPacket = null;
     [global::ProtoBuf.ProtoMember(27003, IsRequired = false, Name=@"CashItemListPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.CashItemListPacket CashItemListPacket
@@ -345,7 +307,6 @@ namespace com.teldatia.game.protobuf
       set { _CashItemListPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.CashItemListRes _CashItemListRes = null;
     [global::ProtoBuf.ProtoMember(27004, IsRequired = false, Name=@"CashItemListRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.CashItemListRes CashItemListRes
@@ -354,7 +315,6 @@ namespace com.teldatia.game.protobuf
       set { _CashItemListRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.PurchasePacket _PurchasePacket = null;
     [global::ProtoBuf.ProtoMember(27005, IsRequired = false, Name=@"PurchasePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.PurchasePacket PurchasePacket
@@ -363,7 +323,6 @@ namespace com.teldatia.game.protobuf
       set { _PurchasePacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.PurchaseRes _PurchaseRes = null;
     [global::ProtoBuf.ProtoMember(27006, IsRequired = false, Name=@"PurchaseRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.PurchaseRes PurchaseRes
@@ -372,7 +331,6 @@ namespace com.teldatia.game.protobuf
       set { _PurchaseRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.SubscriptionListPacket _SubscriptionListPacket = null;
     [global::ProtoBuf.ProtoMember(27007, IsRequired = false, Name=@"SubscriptionListPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.SubscriptionListPacket SubscriptionListPacket
@@ -381,7 +339,6 @@ namespace com.teldatia.game.protobuf
       set { _SubscriptionListPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.SubscriptionListRes _SubscriptionListRes = null;
     [global::ProtoBuf.ProtoMember(27008, IsRequired = false, Name=@"SubscriptionListRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.SubscriptionListRes SubscriptionListRes
@@ -390,7 +347,6 @@ namespace com.teldatia.game.protobuf
       set { _SubscriptionListRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.SubscriptionPacket _SubscriptionPacket = null;
     [global::ProtoBuf.ProtoMember(27009, IsRequired = false, Name=@"SubscriptionPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.SubscriptionPacket SubscriptionPacket
@@ -399,7 +355,6 @@ namespace com.teldatia.game.protobuf
       set { _SubscriptionPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.SubscriptionRes _SubscriptionRes = null;
     [global::ProtoBuf.ProtoMember(27010, IsRequired = false, Name=@"SubscriptionRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.SubscriptionRes SubscriptionRes
@@ -408,7 +363,6 @@ namespace com.teldatia.game.protobuf
       set { _SubscriptionRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.GRPurchasePacket _GRPurchasePacket = null;
     [global::ProtoBuf.ProtoMember(27011, IsRequired = false, Name=@"GRPurchasePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GRPurchasePacket GRPurchasePacket
@@ -417,7 +371,6 @@ namespace com.teldatia.game.protobuf
       set { _GRPurchasePacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.GRPurchaseRes _GRPurchaseRes = null;
     [global::ProtoBuf.ProtoMember(27012, IsRequired = false, Name=@"GRPurchaseRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GRPurchaseRes GRPurchaseRes
@@ -426,7 +379,6 @@ namespace com.teldatia.game.protobuf
       set { _GRPurchaseRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.GetDiamodAmount _GetDiamodAmount = null;
     [global::ProtoBuf.ProtoMember(27013, IsRequired = false, Name=@"GetDiamodAmount", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetDiamodAmount GetDiamodAmount
@@ -435,7 +387,6 @@ namespace com.teldatia.game.protobuf
       set { _GetDiamodAmount = value; }
     }
     
-    private global::com.teldatia.game.protobuf.GetDiamodAmountRes _GetDiamodAmountRes = null;
     [global::ProtoBuf.ProtoMember(27014, IsRequired = false, Name=@"GetDiamodAmountRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetDiamodAmountRes GetDiamodAmountRes
@@ -444,7 +395,6 @@ namespace com.teldatia.game.protobuf
       set { _GetDiamodAmountRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.GetRankListPacket _GetRankListPacket = null;
     [global::ProtoBuf.ProtoMember(28001, IsRequired = false, Name=@"GetRankListPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetRankListPacket GetRankListPacket
@@ -453,7 +403,6 @@ namespace com.teldatia.game.protobuf
       set { _GetRankListPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.GetRankListRes _GetRankListRes = null;
     [global::ProtoBuf.ProtoMember(28002, IsRequired = false, Name=@"GetRankListRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetRankListRes GetRankListRes
@@ -462,7 +411,6 @@ namespace com.teldatia.game.protobuf
       set { _GetRankListRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.GetRoleLibRewardPacket _GetRoleLibRewardPacket = null;
     [global::ProtoBuf.ProtoMember(28003, IsRequired = false, Name=@"GetRoleLibRewardPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetRoleLibRewardPacket GetRoleLibRewardPacket
@@ -471,7 +419,6 @@ namespace com.teldatia.game.protobuf
       set { _GetRoleLibRewardPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.GetRoleLibRewardRes _GetRoleLibRewardRes = null;
     [global::ProtoBuf.ProtoMember(28004, IsRequired = false, Name=@"GetRoleLibRewardRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetRoleLibRewardRes GetRoleLibRewardRes
@@ -480,7 +427,6 @@ namespace com.teldatia.game.protobuf
       set { _GetRoleLibRewardRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.SocialQuestStatePacket _SocialQuestStatePacket = null;
     [global::ProtoBuf.ProtoMember(29001, IsRequired = false, Name=@"SocialQuestStatePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.SocialQuestStatePacket SocialQuestStatePacket
@@ -489,7 +435,6 @@ namespace com.teldatia.game.protobuf
       set { _SocialQuestStatePacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.SocialQuestStateRes _SocialQuestStateRes = null;
     [global::ProtoBuf.ProtoMember(29002, IsRequired = false, Name=@"SocialQuestStateRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.SocialQuestStateRes SocialQuestStateRes
@@ -498,7 +443,6 @@ namespace com.teldatia.game.protobuf
       set { _SocialQuestStateRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.SocialSharePacket _SocialSharePacket = null;
     [global::ProtoBuf.ProtoMember(29003, IsRequired = false, Name=@"SocialSharePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.SocialSharePacket SocialSharePacket
@@ -507,7 +451,6 @@ namespace com.teldatia.game.protobuf
       set { _SocialSharePacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.SocialShareRes _SocialShareRes = null;
     [global::ProtoBuf.ProtoMember(29004, IsRequired = false, Name=@"SocialShareRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.SocialShareRes SocialShareRes
@@ -516,7 +459,6 @@ namespace com.teldatia.game.protobuf
       set { _SocialShareRes = value; }
     }
     
-    private global::com.teldatia.game.protobuf.SocialRewardPacket _SocialRewardPacket = null;
     [global::ProtoBuf.ProtoMember(29005, IsRequired = false, Name=@"SocialRewardPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.SocialRewardPacket SocialRewardPacket
@@ -525,7 +467,6 @@ namespace com.teldatia.game.protobuf
       set { _SocialRewardPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.SocialRewardRes _SocialRewardRes = null;
     [global::ProtoBuf.ProtoMember(29006, IsRequired = false, Name=@"SocialRewardRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.SocialRewardRes SocialRewardRes
@@ -534,7 +475,6 @@ namespace com.teldatia.game.protobuf
       set { _SocialRewardRes = value; }
     }
 
-    private global::com.teldatia.game.protobuf.GetHomePageRedDotPacket _GetHomePageRedDotPacket = null;
     [global::ProtoBuf.ProtoMember(30001, IsRequired = false, Name=@"GetHomePageRedDotPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetHomePageRedDotPacket GetHomePageRedDotPacket
@@ -543,7 +483,6 @@ namespace com.teldatia.game.protobuf
       set { _GetHomePageRedDotPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.GetHomePageRedDotRes _GetHomePageRedDotRes = null;
     [global::ProtoBuf.ProtoMember(30002, IsRequired = false, Name=@"GetHomePageRedDotRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetHomePageRedDotRes GetHomePageRedDotRes
@@ -552,7 +491,6 @@ namespace com.teldatia.game.protobuf
       set { _GetHomePageRedDotRes = value; }
     }
 
-    private global::com.teldatia.game.protobuf.TeachingPreGetObjPacket _TeachingPreGetObjPacket = null;
     [global::ProtoBuf.ProtoMember(31001, IsRequired = false, Name=@"TeachingPreGetObjPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.TeachingPreGetObjPacket TeachingPreGetObjPacket
@@ -561,7 +499,6 @@ namespace com.teldatia.game.protobuf
       set { _TeachingPreGetObjPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.TeachingPreGetObjPacketRes _TeachingPreGetObjPacketRes = null;
     [global::ProtoBuf.ProtoMember(31002, IsRequired = false, Name=@"TeachingPreGetObjPacketRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.TeachingPreGetObjPacketRes TeachingPreGetObjPacketRes
@@ -570,7 +507,6 @@ namespace com.teldatia.game.protobuf
       set { _TeachingPreGetObjPacketRes = value; }
     }
 
-    private global::com.teldatia.game.protobuf.TeachingRecordPacket _TeachingRecordPacket = null;
     [global::ProtoBuf.ProtoMember(31003, IsRequired = false, Name=@"TeachingRecordPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.TeachingRecordPacket TeachingRecordPacket
@@ -579,7 +515,6 @@ namespace com.teldatia.game.protobuf
       set { _TeachingRecordPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.TeachingRecordRes _TeachingRecordRes = null;
     [global::ProtoBuf.ProtoMember(31004, IsRequired = false, Name=@"TeachingRecordRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.TeachingRecordRes TeachingRecordRes
@@ -588,7 +523,6 @@ namespace com.teldatia.game.protobuf
       set { _TeachingRecordRes = value; }
     }
 
-    private global::com.teldatia.game.protobuf.TriggerTeachingCheckIDCompletePacket _TriggerTeachingCheckIDCompletePacket = null;
     [global::ProtoBuf.ProtoMember(31005, IsRequired = false, Name=@"TriggerTeachingCheckIDCompletePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.TriggerTeachingCheckIDCompletePacket TriggerTeachingCheckIDCompletePacket
@@ -597,7 +531,6 @@ namespace com.teldatia.game.protobuf
       set { _TriggerTeachingCheckIDCompletePacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.TriggerTeachingCheckIDCompleteRes _TriggerTeachingCheckIDCompleteRes = null;
     [global::ProtoBuf.ProtoMember(31006, IsRequired = false, Name=@"TriggerTeachingCheckIDCompleteRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.TriggerTeachingCheckIDCompleteRes TriggerTeachingCheckIDCompleteRes
@@ -606,7 +539,6 @@ namespace com.teldatia.game.protobuf
       set { _TriggerTeachingCheckIDCompleteRes = value; }
     }
 
-    private global::com.teldatia.game.protobuf.TriggerTeachingCheckIDSkipPacket _TriggerTeachingCheckIDSkipPacket = null;
     [global::ProtoBuf.ProtoMember(31007, IsRequired = false, Name=@"TriggerTeachingCheckIDSkipPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.TriggerTeachingCheckIDSkipPacket TriggerTeachingCheckIDSkipPacket
@@ -615,7 +547,6 @@ namespace com.teldatia.game.protobuf
       set { _TriggerTeachingCheckIDSkipPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.TriggerTeachingCheckIDSkipRes _TriggerTeachingCheckIDSkipRes = null;
     [global::ProtoBuf.ProtoMember(31008, IsRequired = false, Name=@"TriggerTeachingCheckIDSkipRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.TriggerTeachingCheckIDSkipRes TriggerTeachingCheckIDSkipRes
@@ -624,7 +555,6 @@ namespace com.teldatia.game.protobuf
       set { _TriggerTeachingCheckIDSkipRes = value; }
     }
 
-    private global::com.teldatia.game.protobuf.GetOpenSystemIDPacket _GetOpenSystemIDPacket = null;
     [global::ProtoBuf.ProtoMember(32001, IsRequired = false, Name=@"GetOpenSystemIDPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetOpenSystemIDPacket GetOpenSystemIDPacket
@@ -633,7 +563,6 @@ namespace com.teldatia.game.protobuf
       set { _GetOpenSystemIDPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.GetOpenSystemIDRes _GetOpenSystemIDRes = null;
     [global::ProtoBuf.ProtoMember(32002, IsRequired = false, Name=@"GetOpenSystemIDRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetOpenSystemIDRes GetOpenSystemIDRes
@@ -642,7 +571,6 @@ namespace com.teldatia.game.protobuf
       set { _GetOpenSystemIDRes = value; }
     }
 
-    private global::com.teldatia.game.protobuf.GetLoginRewardPacket _GetLoginRewardPacket = null;
     [global::ProtoBuf.ProtoMember(33001, IsRequired = false, Name=@"GetLoginRewardPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetLoginRewardPacket GetLoginRewardPacket
@@ -651,7 +579,6 @@ namespace com.teldatia.game.protobuf
       set { _GetLoginRewardPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.GetLoginRewardRes _GetLoginRewardRes = null;
     [global::ProtoBuf.ProtoMember(33002, IsRequired = false, Name=@"GetLoginRewardRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetLoginRewardRes GetLoginRewardRes
@@ -660,7 +587,6 @@ namespace com.teldatia.game.protobuf
       set { _GetLoginRewardRes = value; }
     }
 
-    private global::com.teldatia.game.protobuf.SnExchangePacket _SnExchangePacket = null;
     [global::ProtoBuf.ProtoMember(33051, IsRequired = false, Name=@"SnExchangePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.SnExchangePacket SnExchangePacket
@@ -669,7 +595,6 @@ namespace com.teldatia.game.protobuf
       set { _SnExchangePacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.SnExchangeRes _SnExchangeRes = null;
     [global::ProtoBuf.ProtoMember(33052, IsRequired = false, Name=@"SnExchangeRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.SnExchangeRes SnExchangeRes
@@ -678,7 +603,6 @@ namespace com.teldatia.game.protobuf
       set { _SnExchangeRes = value; }
     }
 
-    private global::com.teldatia.game.protobuf.HomepageBannerPacket _HomepageBannerPacket = null;
     [global::ProtoBuf.ProtoMember(33053, IsRequired = false, Name=@"HomepageBannerPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.HomepageBannerPacket HomepageBannerPacket
@@ -687,7 +611,6 @@ namespace com.teldatia.game.protobuf
       set { _HomepageBannerPacket = value; }
     }
     
-    private global::com.teldatia.game.protobuf.HomepageBannerRes _HomepageBannerRes = null;
     [global::ProtoBuf.ProtoMember(33054, IsRequired = false, Name=@"HomepageBannerRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.HomepageBannerRes HomepageBannerRes
@@ -696,7 +619,6 @@ namespace com.teldatia.game.protobuf
       set { _HomepageBannerRes = value; }
     }
 
-    private global::com.teldatia.game.protobuf.GetActivityLoginRewards _GetActivityLoginRewards = null;
     [global::ProtoBuf.ProtoMember(33055, IsRequired = false, Name=@"GetActivityLoginRewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetActivityLoginRewards GetActivityLoginRewards
@@ -705,7 +627,6 @@ namespace com.teldatia.game.protobuf
       set { _GetActivityLoginRewards = value; }
     }
     
-    private global::com.teldatia.game.protobuf.GetActivityLoginRewardsRes _GetActivityLoginRewardsRes = null;
     [global::ProtoBuf.ProtoMember(33056, IsRequired = false, Name=@"GetActivityLoginRewardsRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.teldatia.game.protobuf.GetActivityLoginRewardsRes GetActivityLoginRewardsRes

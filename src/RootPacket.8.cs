@@ -9,7 +9,6 @@ namespace com.teldatia.game.protobuf {
 	// 실험 여부 조회
 	//ID 34001 넘버링
 	public partial class RootPacket : IExtensible {
-		private ExperimentVersion _ExperimentVersion = null;
 		[ProtoMember(34001, IsRequired = false, Name=@"ExperimentVersion", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValue(null)]
 		public ExperimentVersion ExperimentVersion {
@@ -17,7 +16,6 @@ namespace com.teldatia.game.protobuf {
 			set { _ExperimentVersion = value; }
 		}
 
-		private ExperimentVersionRes _ExperimentVersionRes = null;
 		[ProtoMember(34002, IsRequired = false, Name=@"ExperimentVersionRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public ExperimentVersionRes ExperimentVersionRes {
@@ -26,7 +24,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 실험 섹션 리스트 조회
-		private ExperimentSectionList _ExperimentSectionList = null;
 		[ProtoMember(34003, IsRequired = false, Name=@"ExperimentSectionList", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public ExperimentSectionList ExperimentSectionList {
@@ -34,7 +31,6 @@ namespace com.teldatia.game.protobuf {
 			set { _ExperimentSectionList = value; }
 		}
 
-		private ExperimentSectionListRes _ExperimentSectionListRes = null;
 		[ProtoMember(34004, IsRequired = false, Name=@"ExperimentSectionListRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public ExperimentSectionListRes ExperimentSectionListRes {
@@ -43,7 +39,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 자동 통과 보상 정보 조회
-		private AutoPassReward _AutoPassReward = null;
 		[ProtoMember(34005, IsRequired = false, Name=@"AutoPassReward", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public AutoPassReward AutoPassReward {
@@ -51,7 +46,6 @@ namespace com.teldatia.game.protobuf {
 			set { _AutoPassReward = value; }
 		}
 
-		private AutoPassRewardRes _AutoPassRewardRes = null;
 		[ProtoMember(34006, IsRequired = false, Name=@"AutoPassRewardRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public AutoPassRewardRes AutoPassRewardRes {
@@ -60,7 +54,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 실험 정보(전투)
-		private ExperimentInfo _ExperimentInfo = null;
 		[ProtoMember(34007, IsRequired = false, Name=@"ExperimentInfo", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public ExperimentInfo ExperimentInfo {
@@ -68,7 +61,6 @@ namespace com.teldatia.game.protobuf {
 			set { _ExperimentInfo = value; }
 		}
 
-		private ExperimentInfoRes _ExperimentInfoRes = null;
 		[ProtoMember(34008, IsRequired = false, Name=@"ExperimentInfoRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public ExperimentInfoRes ExperimentInfoRes {
@@ -77,7 +69,6 @@ namespace com.teldatia.game.protobuf {
 		}
 		
 		// 실험 전투 신청
-		private ExperimentFightingRequest _ExperimentFightingRequest = null;
 		[ProtoMember(34009, IsRequired = false, Name=@"ExperimentFightingRequest", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public ExperimentFightingRequest ExperimentFightingRequest {
@@ -85,7 +76,6 @@ namespace com.teldatia.game.protobuf {
 			set { _ExperimentFightingRequest = value; }
 		}
 
-		private ExperimentFightingRequestRes _ExperimentFightingRequestRes = null;
 		[ProtoMember(34010, IsRequired = false, Name=@"ExperimentFightingRequestRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public ExperimentFightingRequestRes ExperimentFightingRequestRes {
@@ -94,7 +84,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 실험 전투 결과
-		private ExperimentFightingResult _ExperimentFightingResult = null;
 		[ProtoMember(34011, IsRequired = false, Name=@"ExperimentFightingResult", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public ExperimentFightingResult ExperimentFightingResult {
@@ -102,7 +91,6 @@ namespace com.teldatia.game.protobuf {
 			set { _ExperimentFightingResult = value; }
 		}
 
-		private ExperimentFightingResultRes _ExperimentFightingResultRes = null;
 		[ProtoMember(34012, IsRequired = false, Name=@"ExperimentFightingResultRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public ExperimentFightingResultRes ExperimentFightingResultRes {
@@ -111,7 +99,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 조우 부활
-		private UseRestore _UseRestore = null;
 		[ProtoMember(34013, IsRequired = false, Name=@"UseRestore", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public UseRestore UseRestore {
@@ -119,7 +106,6 @@ namespace com.teldatia.game.protobuf {
 			set { _UseRestore = value; }
 		}
 
-		private UseRestoreRes _UseRestoreRes = null;
 		[ProtoMember(34014, IsRequired = false, Name=@"UseRestoreRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public UseRestoreRes UseRestoreRes {
@@ -129,7 +115,6 @@ namespace com.teldatia.game.protobuf {
 		
 		//Ceremony Quest
 		//ID 35001 넘버링
-		private CeremonyQuest _CeremonyQuest = null;
 		[ProtoMember(35001, IsRequired = false, Name=@"CeremonyQuest", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CeremonyQuest CeremonyQuest {
@@ -137,7 +122,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CeremonyQuest = value; }
 		}
 
-		private CeremonyQuestRes _CeremonyQuestRes = null;
 		[ProtoMember(35002, IsRequired = false, Name=@"CeremonyQuestRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CeremonyQuestRes CeremonyQuestRes {
@@ -145,7 +129,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CeremonyQuestRes = value; }
 		}
 
-		private CQReward _CQReward = null;
 		[ProtoMember(35003, IsRequired = false, Name=@"CQReward", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CQReward CQReward {
@@ -153,7 +136,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CQReward = value; }
 		}
 
-		private CQRewardRes _CQRewardRes = null;
 		[ProtoMember(35004, IsRequired = false, Name=@"CQRewardRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CQRewardRes CQRewardRes {
@@ -161,7 +143,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CQRewardRes = value; }
 		}
 
-		private NewbieCeremonyQuest _NewbieCeremonyQuest = null;
 		[ProtoMember(35005, IsRequired = false, Name=@"NewbieCeremonyQuest", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public NewbieCeremonyQuest NewbieCeremonyQuest {
@@ -169,7 +150,6 @@ namespace com.teldatia.game.protobuf {
 			set { _NewbieCeremonyQuest = value; }
 		}
 
-		private NewbieCeremonyQuestRes _NewbieCeremonyQuestRes = null;
 		[ProtoMember(35006, IsRequired = false, Name=@"NewbieCeremonyQuestRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public NewbieCeremonyQuestRes NewbieCeremonyQuestRes {
@@ -180,7 +160,6 @@ namespace com.teldatia.game.protobuf {
 		//월 정액
 		//ID 36001 넘버링
 		// 목록 요청
-		private GetMonthInfoListPacket _GetMonthInfoListPacket = null;
 		[ProtoMember(36001, IsRequired = false, Name=@"GetMonthInfoListPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public GetMonthInfoListPacket GetMonthInfoListPacket {
@@ -188,7 +167,6 @@ namespace com.teldatia.game.protobuf {
 			set { _GetMonthInfoListPacket = value; }
 		}
 
-		private GetMonthInfoListRes _GetMonthInfoListRes = null;
 		[ProtoMember(36002, IsRequired = false, Name=@"GetMonthInfoListRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public GetMonthInfoListRes GetMonthInfoListRes {
@@ -197,7 +175,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 출석 보상
-		private GetMonthInfoReward _GetMonthInfoReward = null;
 		[ProtoMember(36003, IsRequired = false, Name=@"GetMonthInfoReward", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public GetMonthInfoReward GetMonthInfoReward {
@@ -205,7 +182,6 @@ namespace com.teldatia.game.protobuf {
 			set { _GetMonthInfoReward = value; }
 		}
 
-		private GetMonthInfoRewardRes _GetMonthInfoRewardRes = null;
 		[ProtoMember(36004, IsRequired = false, Name=@"GetMonthInfoRewardRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public GetMonthInfoRewardRes GetMonthInfoRewardRes {
@@ -214,7 +190,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 월 정액 구매
-		private GetMonthInfoBuy _GetMonthInfoBuy = null;
 		[ProtoMember(36005, IsRequired = false, Name=@"GetMonthInfoBuy", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public GetMonthInfoBuy GetMonthInfoBuy {
@@ -222,7 +197,6 @@ namespace com.teldatia.game.protobuf {
 			set { _GetMonthInfoBuy = value; }
 		}
 
-		private GetMonthInfoBuyRes _GetMonthInfoBuyRes = null;
 		[ProtoMember(36006, IsRequired = false, Name=@"GetMonthInfoBuyRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public GetMonthInfoBuyRes GetMonthInfoBuyRes {
@@ -231,7 +205,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 월 정액 정보
-		private GetMonthCard _GetMonthCard = null;
 		[ProtoMember(36007, IsRequired = false, Name=@"GetMonthCard", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public GetMonthCard GetMonthCard {
@@ -239,7 +212,6 @@ namespace com.teldatia.game.protobuf {
 			set { _GetMonthCard = value; }
 		}
 
-		private GetMonthCardRes _GetMonthCardRes = null;
 		[ProtoMember(36008, IsRequired = false, Name=@"GetMonthCardRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public GetMonthCardRes GetMonthCardRes {
@@ -250,7 +222,6 @@ namespace com.teldatia.game.protobuf {
 		// INAPP Gift
 		//ID 37001 넘버링
 		// 선물 목록 요청
-		private GetGiftListPacket _GetGiftListPacket = null;
 		[ProtoMember(37001, IsRequired = false, Name=@"GetGiftListPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public GetGiftListPacket GetGiftListPacket {
@@ -258,7 +229,6 @@ namespace com.teldatia.game.protobuf {
 			set { _GetGiftListPacket = value; }
 		}
 
-		private GetGiftListRes _GetGiftListRes = null;
 		[ProtoMember(37002, IsRequired = false, Name=@"GetGiftListRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public GetGiftListRes GetGiftListRes {
@@ -267,7 +237,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 선물 구매
-		private PurchaseGiftPacket _PurchaseGiftPacket = null;
 		[ProtoMember(37003, IsRequired = false, Name=@"PurchaseGiftPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public PurchaseGiftPacket PurchaseGiftPacket {
@@ -275,7 +244,6 @@ namespace com.teldatia.game.protobuf {
 			set { _PurchaseGiftPacket = value; }
 		}
 
-		private PurchaseGiftRes _PurchaseGiftRes = null;
 		[ProtoMember(37004, IsRequired = false, Name=@"PurchaseGiftRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public PurchaseGiftRes PurchaseGiftRes {
@@ -284,7 +252,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 어른이 정보 요청
-		private GetGrownUpPacket _GetGrownUpPacket = null;
 		[ProtoMember(37005, IsRequired = false, Name=@"GetGrownUpPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public GetGrownUpPacket GetGrownUpPacket {
@@ -292,7 +259,6 @@ namespace com.teldatia.game.protobuf {
 			set { _GetGrownUpPacket = value; }
 		}
 
-		private GetGrownUpRes _GetGrownUpRes = null;
 		[ProtoMember(37006, IsRequired = false, Name=@"GetGrownUpRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public GetGrownUpRes GetGrownUpRes {
@@ -301,7 +267,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 보상 받기
-		private ReceiveGrownUpRewardsPacket _ReceiveGrownUpRewardsPacket = null;
 		[ProtoMember(37007, IsRequired = false, Name=@"ReceiveGrownUpRewardsPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public ReceiveGrownUpRewardsPacket ReceiveGrownUpRewardsPacket {
@@ -309,7 +274,6 @@ namespace com.teldatia.game.protobuf {
 			set { _ReceiveGrownUpRewardsPacket = value; }
 		}
 
-		private ReceiveGrownUpRewardsRes _ReceiveGrownUpRewardsRes = null;
 		[ProtoMember(37008, IsRequired = false, Name=@"ReceiveGrownUpRewardsRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public ReceiveGrownUpRewardsRes ReceiveGrownUpRewardsRes {
@@ -318,7 +282,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 구매 하기
-		private BuyGrownUpProductPacket _BuyGrownUpProductPacket = null;
 		[ProtoMember(37009, IsRequired = false, Name=@"BuyGrownUpProductPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public BuyGrownUpProductPacket BuyGrownUpProductPacket {
@@ -326,7 +289,6 @@ namespace com.teldatia.game.protobuf {
 			set { _BuyGrownUpProductPacket = value; }
 		}
 
-		private BuyGrownUpProductRes _BuyGrownUpProductRes = null;
 		[ProtoMember(37010, IsRequired = false, Name=@"BuyGrownUpProductRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public BuyGrownUpProductRes BuyGrownUpProductRes {
@@ -336,7 +298,6 @@ namespace com.teldatia.game.protobuf {
 		
 		//Co Battle
 		//ID 38001 넘버링
-		private CoBattlePacket _CoBattlePacket = null;
 		[ProtoMember(38001, IsRequired = false, Name=@"CoBattlePacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoBattlePacket CoBattlePacket {
@@ -344,7 +305,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoBattlePacket = value; }
 		}
 
-		private CoFightRes _CoFightRes = null;
 		[ProtoMember(38002, IsRequired = false, Name=@"CoFightRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoFightRes CoFightRes {
@@ -352,7 +312,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoFightRes = value; }
 		}
 
-		private CoBuyBuffPacket _CoBuyBuffPacket = null;
 		[ProtoMember(38003, IsRequired = false, Name=@"CoBuyBuffPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoBuyBuffPacket CoBuyBuffPacket {
@@ -360,7 +319,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoBuyBuffPacket = value; }
 		}
 
-		private CoBuyBuffRes _CoBuyBuffRes = null;
 		[ProtoMember(38004, IsRequired = false, Name=@"CoBuyBuffRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoBuyBuffRes CoBuyBuffRes {
@@ -368,7 +326,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoBuyBuffRes = value; }
 		}
 
-		private CoEnterRoomPacket _CoEnterRoomPacket = null;
 		[ProtoMember(38005, IsRequired = false, Name=@"CoEnterRoomPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoEnterRoomPacket CoEnterRoomPacket {
@@ -376,7 +333,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoEnterRoomPacket = value; }
 		}
 
-		private CoEnterRoomRes _CoEnterRoomRes = null;
 		[ProtoMember(38006, IsRequired = false, Name=@"CoEnterRoomRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoEnterRoomRes CoEnterRoomRes {
@@ -384,7 +340,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoEnterRoomRes = value; }
 		}
 
-		private CoCreateRoomPacket _CoCreateRoomPacket = null;
 		[ProtoMember(38007, IsRequired = false, Name=@"CoCreateRoomPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoCreateRoomPacket CoCreateRoomPacket {
@@ -392,7 +347,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoCreateRoomPacket = value; }
 		}
 
-		private CoCreateRoomRes _CoCreateRoomRes = null;
 		[ProtoMember(38008, IsRequired = false, Name=@"CoCreateRoomRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoCreateRoomRes CoCreateRoomRes {
@@ -400,7 +354,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoCreateRoomRes = value; }
 		}
 
-		private CoChangeServerPacket _CoChangeServerPacket = null;
 		[ProtoMember(38009, IsRequired = false, Name=@"CoChangeServerPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoChangeServerPacket CoChangeServerPacket {
@@ -408,7 +361,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoChangeServerPacket = value; }
 		}
 
-		private CoChangeServerRes _CoChangeServerRes = null;
 		[ProtoMember(38010, IsRequired = false, Name=@"CoChangeServerRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoChangeServerRes CoChangeServerRes {
@@ -416,7 +368,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoChangeServerRes = value; }
 		}
 
-		private CoCheckTimePacket _CoCheckTimePacket = null;
 		[ProtoMember(38011, IsRequired = false, Name=@"CoCheckTimePacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoCheckTimePacket CoCheckTimePacket {
@@ -424,7 +375,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoCheckTimePacket = value; }
 		}
 
-		private CoCheckTimeRes _CoCheckTimeRes = null;
 		[ProtoMember(38012, IsRequired = false, Name=@"CoCheckTimeRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoCheckTimeRes CoCheckTimeRes {
@@ -432,7 +382,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoCheckTimeRes = value; }
 		}
 
-		private CoBattleGetRewardPacket _CoBattleGetRewardPacket = null;
 		[ProtoMember(38013, IsRequired = false, Name=@"CoBattleGetRewardPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoBattleGetRewardPacket CoBattleGetRewardPacket {
@@ -440,7 +389,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoBattleGetRewardPacket = value; }
 		}
 
-		private CoBattleGetRewardRes _CoBattleGetRewardRes = null;
 		[ProtoMember(38014, IsRequired = false, Name=@"CoBattleGetRewardRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoBattleGetRewardRes CoBattleGetRewardRes {
@@ -448,7 +396,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoBattleGetRewardRes = value; }
 		}
 
-		private CoBattleRoomListPacket _CoBattleRoomListPacket = null;
 		[ProtoMember(38015, IsRequired = false, Name=@"CoBattleRoomListPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoBattleRoomListPacket CoBattleRoomListPacket {
@@ -456,7 +403,6 @@ namespace com.teldatia.game.protobuf {
 			set { _CoBattleRoomListPacket = value; }
 		}
 
-		private CoBattleRoomListRes _CoBattleRoomListRes = null;
 		[ProtoMember(38016, IsRequired = false, Name=@"CoBattleRoomListRes", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoBattleRoomListRes CoBattleRoomListRes {
@@ -466,7 +412,6 @@ namespace com.teldatia.game.protobuf {
 		
 		//Action 요청
 		//ID 93001 넘버링
-		private CoFightUseSkillPacket _CoFightUseSkillPacket = null;
 		[ProtoMember(93001, IsRequired = false, Name=@"CoFightUseSkillPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoFightUseSkillPacket CoFightUseSkillPacket {
@@ -475,7 +420,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 스킬 사용 가능 여부
-		private CoFightCanUseSkillPacket _CoFightCanUseSkillPacket = null;
 		[ProtoMember(93003, IsRequired = false, Name=@"CoFightCanUseSkillPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoFightCanUseSkillPacket CoFightCanUseSkillPacket {
@@ -484,7 +428,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 공투전 모든 상태 알림
-		private CoFightSyncAllActorPacket _CoFightSyncAllActorPacket = null;
 		[ProtoMember(93005, IsRequired = false, Name=@"CoFightSyncAllActorPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoFightSyncAllActorPacket CoFightSyncAllActorPacket {
@@ -493,7 +436,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 방 변경 정보
-		private CoChangeRoomInfoPacket _CoChangeRoomInfoPacket = null;
 		[ProtoMember(93101, IsRequired = false, Name=@"CoChangeRoomInfoPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoChangeRoomInfoPacket CoChangeRoomInfoPacket {
@@ -502,7 +444,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 멤버 강퇴
-		private CoKickMemberPacket _CoKickMemberPacket = null;
 		[ProtoMember(93103, IsRequired = false, Name=@"CoKickMemberPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoKickMemberPacket CoKickMemberPacket {
@@ -511,7 +452,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 멤버 조우 변경
-		private CoChangeMemberHeroPacket _CoChangeMemberHeroPacket = null;
 		[ProtoMember(93105, IsRequired = false, Name=@"CoChangeMemberHeroPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoChangeMemberHeroPacket CoChangeMemberHeroPacket {
@@ -520,7 +460,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 준비 완료
-		private CoMemberReadyPacket _CoMemberReadyPacket = null;
 		[ProtoMember(93107, IsRequired = false, Name=@"CoMemberReadyPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoMemberReadyPacket CoMemberReadyPacket {
@@ -529,7 +468,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 전투 준비
-		private CoBattleReadyPacket _CoBattleReadyPacket = null;
 		[ProtoMember(93109, IsRequired = false, Name=@"CoBattleReadyPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoBattleReadyPacket CoBattleReadyPacket {
@@ -538,7 +476,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 친구 초대
-		private CoInviteFriendPacket _CoInviteFriendPacket = null;
 		[ProtoMember(93111, IsRequired = false, Name=@"CoInviteFriendPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoInviteFriendPacket CoInviteFriendPacket {
@@ -547,7 +484,6 @@ namespace com.teldatia.game.protobuf {
 		}
 		
 		// 전투 조우 정보 동기화
-		private CobattleActionSyncPacket _CobattleActionSyncPacket = null;
 		[ProtoMember(93201, IsRequired = false, Name=@"CobattleActionSyncPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CobattleActionSyncPacket CobattleActionSyncPacket {
@@ -556,7 +492,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 전투 시작
-		private CobattleStartPacket _CobattleStartPacket = null;
 		[ProtoMember(93203, IsRequired = false, Name=@"CobattleStartPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CobattleStartPacket CobattleStartPacket {
@@ -565,7 +500,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 전투 종료
-		private CoBattleEndPacket _CoBattleEndPacket = null;
 		[ProtoMember(93205, IsRequired = false, Name=@"CoBattleEndPacket", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoBattleEndPacket CoBattleEndPacket {
@@ -576,7 +510,6 @@ namespace com.teldatia.game.protobuf {
 		//Action Broadcast
 		//ID 94002 넘버링
 		// 스킬 사용 완료 브로드캐스트
-		private CoFightUseSkillBC _CoFightUseSkillBC = null;
 		[ProtoMember(94002, IsRequired = false, Name=@"CoFightUseSkillBC", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoFightUseSkillBC CoFightUseSkillBC {
@@ -585,7 +518,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 스킬 사용 가능 여부 브로드캐스트
-		private CoFightCanUseSkillBC _CoFightCanUseSkillBC = null;
 		[ProtoMember(94004, IsRequired = false, Name=@"CoFightCanUseSkillBC", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoFightCanUseSkillBC CoFightCanUseSkillBC {
@@ -594,7 +526,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 공투전 모든 상태 브로드캐스트
-		private CoFightAllStatusBC _CoFightAllStatusBC = null;
 		[ProtoMember(94006, IsRequired = false, Name=@"CoFightAllStatusBC", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoFightAllStatusBC CoFightAllStatusBC {
@@ -603,7 +534,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 방 변경 정보 브로드캐스트
-		private CoChangeRoomInfoBC _CoChangeRoomInfoBC = null;
 		[ProtoMember(94102, IsRequired = false, Name=@"CoChangeRoomInfoBC", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoChangeRoomInfoBC CoChangeRoomInfoBC {
@@ -612,7 +542,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 멤버 강퇴 브로드 캐스트
-		private CoKickMemberBC _CoKickMemberBC = null;
 		[ProtoMember(94104, IsRequired = false, Name=@"CoKickMemberBC", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoKickMemberBC CoKickMemberBC {
@@ -621,7 +550,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 멤버 조우 변경 브로드캐스트
-		private CoChangeMemberHeroBC _CoChangeMemberHeroBC = null;
 		[ProtoMember(94106, IsRequired = false, Name=@"CoChangeMemberHeroBC", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoChangeMemberHeroBC CoChangeMemberHeroBC {
@@ -630,7 +558,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 준비 완료 브로드 캐스트
-		private CoMemberReadyBC _CoMemberReadyBC = null;
 		[ProtoMember(94108, IsRequired = false, Name=@"CoMemberReadyBC", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoMemberReadyBC CoMemberReadyBC {
@@ -639,7 +566,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 전투 준비 브로드캐스트
-		private CoBattleReadyBC _CoBattleReadyBC = null;
 		[ProtoMember(94110, IsRequired = false, Name=@"CoBattleReadyBC", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoBattleReadyBC CoBattleReadyBC {
@@ -648,7 +574,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 친구 초대 브로드캐스트
-		private CoInviteFriendBC _CoInviteFriendBC = null;
 		[ProtoMember(94112, IsRequired = false, Name=@"CoInviteFriendBC", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CoInviteFriendBC CoInviteFriendBC {
@@ -657,7 +582,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 전투 조우 정보 동기화 브로드캐스트
-		private CobattleActionSyncBC _CobattleActionSyncBC = null;
 		[ProtoMember(94202, IsRequired = false, Name=@"CobattleActionSyncBC", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CobattleActionSyncBC CobattleActionSyncBC {
@@ -666,7 +590,6 @@ namespace com.teldatia.game.protobuf {
 		}
 
 		// 전투 시작 브로드캐스트
-		private CobattleStartBC _CobattleStartBC = null;
 		[ProtoMember(94204, IsRequired = false, Name=@"CobattleStartBC", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		public CobattleStartBC CobattleStartBC {

@@ -1131,5 +1131,7 @@ namespace com.teldatia.game.protobuf {
         private SyncPlayerSettingsRes _SyncPlayerSettingsRes;
         
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }
