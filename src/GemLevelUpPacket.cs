@@ -1,7 +1,7 @@
 /*
  * Request to level up one gem, mainGemData, by feeding it a list of stuff gems, with the role id,
- * gem plate id and number sent alongside. Unlike the other gem requests it has no actionType. Its
- * list sits at tag 2, ahead of the scalar fields at tags 3 to 5.
+ * gem plate id and number sent alongside. Unlike UseGemPacket and GemEvolutionPacket it has no
+ * actionType. Its list sits at tag 2, ahead of the scalar fields at tags 3 to 5.
  */
 namespace com.teldatia.game.protobuf {
     using System;
@@ -53,8 +53,8 @@ namespace com.teldatia.game.protobuf {
         }
         
         /// <summary>
-        /// Same names as in UseGemPacket but at tags 3 to 5, so the two classes do not share a wire
-        /// layout.
+        /// Same names and tags 3 to 5 as in UseGemPacket, but tag 1 here is the main gem, not an
+        /// actionType, so the two classes do not share a wire layout.
         /// </summary>
         [ProtoMember(3, IsRequired=true, Name="roleSID", DataFormat=DataFormat.TwosComplement)]
         public int roleSID {
