@@ -1,7 +1,7 @@
 using com.teldatia.game.protobuf;
 using Xunit;
 
-// Co-battle broadcasts and the 95xxx messages of RootPacket.9.cs.
+// Co-battle broadcasts and the 95xxx messages of RootPacket.WebGMToSystem.cs.
 public class TailTests
 {
     [Fact]

@@ -2,8 +2,8 @@ namespace com.teldatia.game.protobuf {
 	using ProtoBuf;
 	using System;
 
-	// The first commit gives no tags for the 86 messages after CoBattleEndBC (94206, its request 93205 + 1001);
-	// they take 95001 to 95086, one each, in the order RootPacket.cs declares them, which keeps its ascending tag order.
+	// The 86 messages after CoBattleEndBC (94206, its request 93205 + 1001) take 95001 to 95086,
+	// one each, in the order RootPacket.cs declares them, which keeps its ascending tag order.
 	public partial class RootPacket : IExtensible {
 		[ProtoMember(94206, IsRequired = false, Name=@"CoBattleEndBC", DataFormat = ProtoBuf.DataFormat.Default)]
 		[System.ComponentModel.DefaultValue(null)]
