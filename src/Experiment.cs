@@ -21,24 +21,20 @@ namespace com.teldatia.game.protobuf
         public ExperimentVersionRes() {}
         
         private int _version;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int version
         {
             get { return _version; }
             set { _version = value; }
         }
-        #pragma warning restore 0169
         
         private int _isClose;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"isClose", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int isClose
         {
             get { return _isClose; }
             set { _isClose = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -68,14 +64,12 @@ namespace com.teldatia.game.protobuf
         }
         
         private int _isAutoReward;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"isAutoReward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int isAutoReward
         {
             get { return _isAutoReward; }
             set { _isAutoReward = value; }
         }
-        #pragma warning restore 0169
         
         private readonly global::System.Collections.Generic.List<GetObjClass> _getRewardList = new global::System.Collections.Generic.List<GetObjClass>();
         [global::ProtoBuf.ProtoMember(3, Name=@"getRewardList", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -132,14 +126,12 @@ namespace com.teldatia.game.protobuf
         public ExperimentInfoRes() {}
         
         private int _sectionID;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"sectionID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int sectionID
         {
             get { return _sectionID; }
             set { _sectionID = value; }
         }
-        #pragma warning restore 0169
         
         private readonly global::System.Collections.Generic.List<ExperimentTeamClass> _monsterHpList = new global::System.Collections.Generic.List<ExperimentTeamClass>();
         [global::ProtoBuf.ProtoMember(2, Name=@"monsterHpList", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -149,14 +141,12 @@ namespace com.teldatia.game.protobuf
         }
         
         private int _monster_mana;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"monster_mana", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int monster_mana
         {
             get { return _monster_mana; }
             set { _monster_mana = value; }
         }
-        #pragma warning restore 0169
   
         private readonly global::System.Collections.Generic.List<ExperimentRoleClass> _roleHpList = new global::System.Collections.Generic.List<ExperimentRoleClass>();
         [global::ProtoBuf.ProtoMember(4, Name=@"roleHpList", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -166,34 +156,28 @@ namespace com.teldatia.game.protobuf
         }
  
         private int _role_mana;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"role_mana", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int role_mana
         {
             get { return _role_mana; }
             set { _role_mana = value; }
         }
-        #pragma warning restore 0169
         
         private int _finalTestCount;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"finalTestCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int finalTestCount
         {
             get { return _finalTestCount; }
             set { _finalTestCount = value; }
         }
-        #pragma warning restore 0169
         
         private int _restoreCount;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"restoreCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int restoreCount
         {
             get { return _restoreCount; }
             set { _restoreCount = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -206,24 +190,20 @@ namespace com.teldatia.game.protobuf
         public ExperimentFightingRequest() {}
         
         private int _sectionID;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"sectionID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int sectionID
         {
             get { return _sectionID; }
             set { _sectionID = value; }
         }
-        #pragma warning restore 0169
         
         private int _version;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int version
         {
             get { return _version; }
             set { _version = value; }
         }
-        #pragma warning restore 0169
   
         private readonly global::System.Collections.Generic.List<int> _teamSid = new global::System.Collections.Generic.List<int>();
         [global::ProtoBuf.ProtoMember(3, Name=@"teamSid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -243,24 +223,20 @@ namespace com.teldatia.game.protobuf
         public ExperimentFightingRequestRes() {}
         
         private int _errorCode;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int errorCode
         {
             get { return _errorCode; }
             set { _errorCode = value; }
         }
-        #pragma warning restore 0169
         
         private int _fightToken;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"fightToken", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int fightToken
         {
             get { return _fightToken; }
             set { _fightToken = value; }
         }
-        #pragma warning restore 0169
         
         private readonly global::System.Collections.Generic.List<CostumeClass> _costumeClass = new global::System.Collections.Generic.List<CostumeClass>();
         [global::ProtoBuf.ProtoMember(3, Name=@"costumeClass", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -287,14 +263,12 @@ namespace com.teldatia.game.protobuf
         public ExperimentFightingResult() {}
         
         private int _winLose;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"winLose", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int winLose
         {
             get { return _winLose; }
             set { _winLose = value; }
         }
-        #pragma warning restore 0169
         
         private readonly global::System.Collections.Generic.List<ExperimentTeamClass> _monsterHpList = new global::System.Collections.Generic.List<ExperimentTeamClass>();
         [global::ProtoBuf.ProtoMember(2, Name=@"monsterHpList", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -304,14 +278,12 @@ namespace com.teldatia.game.protobuf
         }
         
         private int _monster_mana;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"monster_mana", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int monster_mana
         {
             get { return _monster_mana; }
             set { _monster_mana = value; }
         }
-        #pragma warning restore 0169
   
         private readonly global::System.Collections.Generic.List<ExperimentRoleClass> _roleHpList = new global::System.Collections.Generic.List<ExperimentRoleClass>();
         [global::ProtoBuf.ProtoMember(4, Name=@"roleHpList", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -321,14 +293,12 @@ namespace com.teldatia.game.protobuf
         }
         
         private int _role_mana;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"role_mana", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int role_mana
         {
             get { return _role_mana; }
             set { _role_mana = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -341,14 +311,12 @@ namespace com.teldatia.game.protobuf
         public ExperimentFightingResultRes() {}
         
         private int _errorCode;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int errorCode
         {
             get { return _errorCode; }
             set { _errorCode = value; }
         }
-        #pragma warning restore 0169
         
         private readonly global::System.Collections.Generic.List<GetObjClass> _rewardList = new global::System.Collections.Generic.List<GetObjClass>();
         [global::ProtoBuf.ProtoMember(2, Name=@"rewardList", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -378,24 +346,20 @@ namespace com.teldatia.game.protobuf
         public UseRestoreRes() {}
         
         private int _errorCode;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int errorCode
         {
             get { return _errorCode; }
             set { _errorCode = value; }
         }
-        #pragma warning restore 0169
         
         private int _count;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int count
         {
             get { return _count; }
             set { _count = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -418,34 +382,28 @@ namespace com.teldatia.game.protobuf
         public CeremonyQuestRes() {}
         
         private int _ceremonyID;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"ceremonyID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int ceremonyID
         {
             get { return _ceremonyID; }
             set { _ceremonyID = value; }
         }
-        #pragma warning restore 0169
         
         private int _daysSinceStart;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"daysSinceStart", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int daysSinceStart
         {
             get { return _daysSinceStart; }
             set { _daysSinceStart = value; }
         }
-        #pragma warning restore 0169
         
         private long _timeLeft;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"timeLeft", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long timeLeft
         {
             get { return _timeLeft; }
             set { _timeLeft = value; }
         }
-        #pragma warning restore 0169
   
         private readonly global::System.Collections.Generic.List<CeremonyClass> _quests = new global::System.Collections.Generic.List<CeremonyClass>();
         [global::ProtoBuf.ProtoMember(4, Name=@"quests", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -455,14 +413,12 @@ namespace com.teldatia.game.protobuf
         }
         
         private int _gotFinalReward;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"gotFinalReward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int gotFinalReward
         {
             get { return _gotFinalReward; }
             set { _gotFinalReward = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -475,14 +431,12 @@ namespace com.teldatia.game.protobuf
         public CQReward() {}
         
         private int _questSid;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"questSid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int questSid
         {
             get { return _questSid; }
             set { _questSid = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

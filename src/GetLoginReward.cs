@@ -20,14 +20,12 @@ namespace com.teldatia.game.protobuf
         public GetLoginRewardRes() {}
         
         private int _days;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"days", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int days
         {
             get { return _days; }
             set { _days = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

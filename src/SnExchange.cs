@@ -11,24 +11,20 @@ namespace com.teldatia.game.protobuf
         public SnExchangePacket() {}
         
         private string _SnNumber;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"SnNumber", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string SnNumber
         {
             get { return _SnNumber; }
             set { _SnNumber = value; }
         }
-        #pragma warning restore 0169
 
         private int _type;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int type
         {
             get { return _type; }
             set { _type = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -41,14 +37,12 @@ namespace com.teldatia.game.protobuf
         public SnExchangeRes() {}
 
         private int _errorCode;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int errorCode
         {
             get { return _errorCode; }
             set { _errorCode = value; }
         }
-        #pragma warning restore 0169
         
         private readonly global::System.Collections.Generic.List<GetObjClass> _addList = new global::System.Collections.Generic.List<GetObjClass>();
         [global::ProtoBuf.ProtoMember(2, Name=@"addList", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -58,14 +52,12 @@ namespace com.teldatia.game.protobuf
         }
   
         private int _type;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int type
         {
             get { return _type; }
             set { _type = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -10,14 +10,12 @@ namespace com.teldatia.game.protobuf
         public TriggerTeachingCheckIDCompletePacket() {}
         
         private int _finishTriggerTeachingCheckID;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"finishTriggerTeachingCheckID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int finishTriggerTeachingCheckID
         {
             get { return _finishTriggerTeachingCheckID; }
             set { _finishTriggerTeachingCheckID = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -30,14 +28,12 @@ namespace com.teldatia.game.protobuf
         public TriggerTeachingCheckIDCompleteRes() {}
         
         private int _errorCode;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int errorCode
         {
             get { return _errorCode; }
             set { _errorCode = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -50,14 +46,12 @@ namespace com.teldatia.game.protobuf
         public TriggerTeachingCheckIDSkipPacket() {}
         
         private int _finishTriggerTeachingCheckID;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"finishTriggerTeachingCheckID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int finishTriggerTeachingCheckID
         {
             get { return _finishTriggerTeachingCheckID; }
             set { _finishTriggerTeachingCheckID = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -70,14 +64,12 @@ namespace com.teldatia.game.protobuf
         public TriggerTeachingCheckIDSkipRes() {}
         
         private int _errorCode;
-        #pragma warning disable 0169
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int errorCode
         {
             get { return _errorCode; }
             set { _errorCode = value; }
         }
-        #pragma warning restore 0169
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
